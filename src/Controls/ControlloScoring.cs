@@ -100,7 +100,7 @@ namespace PROCAPE.Controls
 			// 
 			this.textBoxCognome.Name = "textBoxCognome";
 			this.textBoxNome.Name = "textBoxNome";
-			this.comboBoxSesso.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.comboBoxSesso.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
 			this.comboBoxSesso.Items.AddRange(new object[] { "M", "F" });
 			this.comboBoxSesso.Name = "comboBoxSesso";
 			this.numericUpDownEta.DecimalPlaces = 1;

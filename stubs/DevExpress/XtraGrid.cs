@@ -1,7 +1,8 @@
 /*
  * Stand-in for the DevExpress grid that PROCAPE uses (no registry serves DevExpress), standing on
  * DataGridView: it shows and edits the rows of its DataSource, asks each row that is an
- * IDXDataErrorInfo for the error of each cell, and prints its rows as text lines.
+ * IDXDataErrorInfo for the error of each cell when the grid is bound, edited or refreshed, and
+ * prints its rows as text lines.
  */
 using System.Collections.Generic;
 using System.Linq;
@@ -22,32 +23,47 @@ namespace DevExpress.XtraGrid
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
         {
             base.OnDataBindingComplete(e);
-            // An emptied cell gives the row null, not DBNull.
             foreach (DataGridViewColumn column in Columns)
             {
+                // An emptied cell gives the row null, not DBNull.
                 column.DefaultCellStyle.DataSourceNullValue = null;
             }
-        }
-
-        protected override void OnCellErrorTextNeeded(DataGridViewCellErrorTextNeededEventArgs e)
-        {
-            base.OnCellErrorTextNeeded(e);
-            IDXDataErrorInfo row = Rows[e.RowIndex].DataBoundItem as IDXDataErrorInfo;
-            if (row != null)
-            {
-                ErrorInfo info = new ErrorInfo();
-                row.GetPropertyError(Columns[e.ColumnIndex].DataPropertyName, info);
-                e.ErrorText = info.ErrorText;
-            }
+            Refresh();
         }
 
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
             base.OnCellValueChanged(e);
-            // Asking a row for its errors may change its other cells.
             if (e.RowIndex >= 0)
             {
+                ShowErrors(Rows[e.RowIndex]);
                 InvalidateRow(e.RowIndex);
+            }
+        }
+
+        /// <summary>Asks every row for its errors again, then redraws the grid.</summary>
+        public override void Refresh()
+        {
+            foreach (DataGridViewRow row in Rows)
+            {
+                ShowErrors(row);
+            }
+            base.Refresh();
+        }
+
+        /// <summary>Shows on each cell the error that the row gives for its property.</summary>
+        private void ShowErrors(DataGridViewRow row)
+        {
+            IDXDataErrorInfo errorInfo = row.DataBoundItem as IDXDataErrorInfo;
+            if (errorInfo == null)
+            {
+                return;
+            }
+            foreach (DataGridViewCell cell in row.Cells)
+            {
+                ErrorInfo info = new ErrorInfo();
+                errorInfo.GetPropertyError(cell.OwningColumn.DataPropertyName, info);
+                cell.ErrorText = info.ErrorText ?? string.Empty;
             }
         }
 

@@ -185,6 +185,7 @@ namespace DevExpress.XtraPrinting.Control
                 printingSystem = value;
                 textBox.Text = string.Join("\r\n" + new string('-', 80) + "\r\n",
                     value.Document.Pages.Select(p => string.Join("\r\n", p.Lines)));
+                textBox.Select(0, 0);
             }
         }
     }
