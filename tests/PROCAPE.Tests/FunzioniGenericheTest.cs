@@ -66,7 +66,7 @@ namespace PROCAPE.Tests
         }
 
         [Fact]
-        public void RichiestaHttp_InviaIParametriERestituisceLaRisposta()
+        public async Task RichiestaHttp_InviaIParametriERestituisceLaRisposta()
         {
             int porta = 50000 + new Random().Next(10000);
             string url = "http://127.0.0.1:" + porta + "/procape/";
@@ -81,7 +81,7 @@ namespace PROCAPE.Tests
                 contesto.Response.OutputStream.Write(corpo, 0, corpo.Length);
                 contesto.Response.Close();
 
-                Assert.Equal("query ?a=1&b=2", risposta.Result);
+                Assert.Equal("query ?a=1&b=2", await risposta);
             }
 
             Assert.Equal(string.Empty, FunzioniGeneriche.RichiestaHttp(url, new List<KeyValuePair<string, string>>()));
