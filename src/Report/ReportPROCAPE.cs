@@ -28,6 +28,10 @@ namespace PROCAPE.Report {
 		/// is also the table's data source, so the table's row indexes point into it.
 		/// </summary>
 		private BindingList<DatiSingoloTestPROCAPE> listaTestRipulita;
+		/// <summary>
+		/// Chart height set by InitializeComponent, so each new document scales from it.
+		/// </summary>
+		private int altezzaGrafico;
 		private System.ComponentModel.IContainer components = null;
 		private DevExpress.XtraReports.UI.DetailBand detail;
 		private DevExpress.XtraReports.UI.PageHeaderBand pageHeader;
@@ -106,6 +110,7 @@ namespace PROCAPE.Report {
 
 		public ReportPROCAPE() {
 			InitializeComponent();
+			this.altezzaGrafico = this.xrChartHeaderGrafico.Height;
 		}
 
 		private void ReportPROCAPE_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
@@ -169,7 +174,7 @@ namespace PROCAPE.Report {
 			// Scales the chart to the kept tests: 500 units stay fixed and the rest is shared out
 			// per test in ListaTest. For example, with height 2469, 10 tests and 4 kept: (2469 -
 			// 500) / 10 = 196.9, cut to 196 before multiplying, then 196 × 4 + 500 = 1284.
-			this.xrChartHeaderGrafico.Height = (int)((double)(this.xrChartHeaderGrafico.Height - 500) / this.datiTest.ListaTest.Count) * this.listaTestRipulita.Count + 500;
+			this.xrChartHeaderGrafico.Height = (int)((double)(this.altezzaGrafico - 500) / this.datiTest.ListaTest.Count) * this.listaTestRipulita.Count + 500;
 
 			// Binding the filtered list gives one detailTabella row per kept test.
 			this.detailReportTabella.DataSource = this.listaTestRipulita;
@@ -177,6 +182,7 @@ namespace PROCAPE.Report {
 			// Rows are grouped by OrdinamentoFunzioneCognitivaEsplorata, while
 			// groupHeaderTabella_BeforePrint sets the group caption from
 			// FunzioneCognitivaEsplorata.
+			this.groupHeaderTabella.GroupFields.Clear();
 			this.groupHeaderTabella.GroupFields.Add(new GroupField("OrdinamentoFunzioneCognitivaEsplorata"));
 
 			#endregion

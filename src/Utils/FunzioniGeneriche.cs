@@ -275,7 +275,7 @@ namespace PROCAPE.Utils
 				StringBuilder urlBuilder = new StringBuilder("?");
 				foreach (KeyValuePair<string, string> pair in parameters)
 				{
-					urlBuilder.Append(pair.Key).Append("=").Append(pair.Value).Append("&");
+					urlBuilder.Append(WebUtility.UrlEncode(pair.Key)).Append("=").Append(WebUtility.UrlEncode(pair.Value)).Append("&");
 				}
 				if (urlBuilder.Length > 0)
 				{

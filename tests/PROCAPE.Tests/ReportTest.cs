@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Control;
+using DevExpress.XtraReports.UI;
 using PROCAPE.Data;
 using PROCAPE.Report;
 using PROCAPE.Utils;
@@ -88,6 +89,27 @@ namespace PROCAPE.Tests
             Assert.Contains("Data esame precedente | 02/03/2026", Report(dati)[0].Lines);
             dati.PrimoEsame = true;
             Assert.DoesNotContain(Report(dati)[0].Lines, l => l.StartsWith("Data esame precedente"));
+        }
+
+        [Fact]
+        public void Report_CreatoDiNuovoTieneAltezzaGraficoEGruppo()
+        {
+            DatiTestPROCAPE dati = new DatiTestPROCAPE { Eta = 70, Scolarita = 8 };
+            dati.ListaTest[0].PunteggioGrezzo = 24;
+            dati.ListaTest[0].Selezionato = true;
+            dati.Scoring();
+            using (ReportPROCAPE report = new ReportPROCAPE { DataSource = new List<DatiTestPROCAPE> { dati } })
+            {
+                List<Band> bande = report.Bands.OfType<DetailReportBand>().SelectMany(b => b.Bands).ToList();
+                XRChart grafico = bande.SelectMany(b => b.Controls).OfType<XRChart>().Single();
+
+                report.CreateDocument();
+                int altezza = grafico.Height;
+                report.CreateDocument();
+
+                Assert.Equal(altezza, grafico.Height);
+                Assert.Single(bande.OfType<GroupHeaderBand>().Single().GroupFields);
+            }
         }
 
         [Fact]
