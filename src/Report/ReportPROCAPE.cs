@@ -87,7 +87,7 @@ namespace PROCAPE.Report {
 		private DevExpress.XtraReports.UI.XRLabel xrLabelHeaderFrontespizioValoreEsaminatore;
 		private DevExpress.XtraReports.UI.XRPageInfo xrPageInfoFooter;
 		private DevExpress.XtraReports.UI.XRLine xrLineHeaderFrontespizioSeparatore3;
-		private DevExpress.XtraReports.UI.XRLine xrLine1;
+		private DevExpress.XtraReports.UI.XRLine xrLineDetailTabellaSeparatoreRiga;
 		private DevExpress.XtraReports.UI.DetailReportBand detailReportGrafico;
 		private DevExpress.XtraReports.UI.DetailBand detailGrafico;
 		private DevExpress.XtraReports.UI.ReportHeaderBand headerGrafico;
@@ -105,8 +105,8 @@ namespace PROCAPE.Report {
 		private DevExpress.XtraReports.UI.XRLabel xrLabelHeaderFrontespizioValorePrimoEsame;
 		private DevExpress.XtraReports.UI.GroupHeaderBand groupHeaderTabella;
 		private DevExpress.XtraReports.UI.XRLabel xrLabelGroupHeaderTabellaGruppo;
-		private DevExpress.XtraReports.UI.XRLabel xrLabel1;
-		private DevExpress.XtraReports.UI.XRLabel xrLabel2;
+		private DevExpress.XtraReports.UI.XRLabel xrLabelFooterTabellaNote;
+		private DevExpress.XtraReports.UI.XRLabel xrLabelHeaderTitolo;
 
 		public ReportPROCAPE() {
 			InitializeComponent();
@@ -192,7 +192,7 @@ namespace PROCAPE.Report {
 		/// Runs for each table row. CurrentRowIndex of detailReportTabella can index
 		/// listaTestRipulita because that list is the table's data source.
 		/// </summary>
-		private void detailTest_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
+		private void detailTabella_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
 			DatiSingoloTestPROCAPE datiSingoloTest = this.listaTestRipulita[this.detailReportTabella.CurrentRowIndex];
 
 			this.xrLabelDetailTabellaValoreNomeTest.Text = datiSingoloTest.Test;
@@ -268,7 +268,7 @@ namespace PROCAPE.Report {
 			DevExpress.XtraCharts.ChartTitle chartTitle1 = new DevExpress.XtraCharts.ChartTitle();
 			this.detail = new DevExpress.XtraReports.UI.DetailBand();
 			this.pageHeader = new DevExpress.XtraReports.UI.PageHeaderBand();
-			this.xrLabel2 = new DevExpress.XtraReports.UI.XRLabel();
+			this.xrLabelHeaderTitolo = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrLabelHeaderValoreDataElaborazione = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrLineHeaderSeparatore = new DevExpress.XtraReports.UI.XRLine();
 			this.pageFooter = new DevExpress.XtraReports.UI.PageFooterBand();
@@ -320,7 +320,7 @@ namespace PROCAPE.Report {
 			this.xrLabelDetailTabellaValorePunteggioCorretto = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrLabelDetailTabellaValorePunteggioEquivalente = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrLabelDetailTabellaValoreNomeTest = new DevExpress.XtraReports.UI.XRLabel();
-			this.xrLine1 = new DevExpress.XtraReports.UI.XRLine();
+			this.xrLineDetailTabellaSeparatoreRiga = new DevExpress.XtraReports.UI.XRLine();
 			this.headerTabella = new DevExpress.XtraReports.UI.ReportHeaderBand();
 			this.xrLabelHeaderTabellaTitolo = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrLabelHeaderTabellaPunteggioEquivalente = new DevExpress.XtraReports.UI.XRLabel();
@@ -329,7 +329,7 @@ namespace PROCAPE.Report {
 			this.xrLabelHeaderTabellaPunteggioGrezzo = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrLabelHeaderTabellaNomeTest = new DevExpress.XtraReports.UI.XRLabel();
 			this.footerTabella = new DevExpress.XtraReports.UI.ReportFooterBand();
-			this.xrLabel1 = new DevExpress.XtraReports.UI.XRLabel();
+			this.xrLabelFooterTabellaNote = new DevExpress.XtraReports.UI.XRLabel();
 			this.groupHeaderTabella = new DevExpress.XtraReports.UI.GroupHeaderBand();
 			this.xrLabelGroupHeaderTabellaGruppo = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrCrossBandBoxTabella = new DevExpress.XtraReports.UI.XRCrossBandBox();
@@ -363,7 +363,7 @@ namespace PROCAPE.Report {
 			// pageHeader
 			// 
 			this.pageHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-				this.xrLabel2,
+				this.xrLabelHeaderTitolo,
 				this.xrLabelHeaderValoreDataElaborazione,
 				this.xrLineHeaderSeparatore});
 			this.pageHeader.Dpi = 254F;
@@ -372,18 +372,18 @@ namespace PROCAPE.Report {
 			this.pageHeader.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 254F);
 			this.pageHeader.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
-			// xrLabel2
+			// xrLabelHeaderTitolo
 			// 
-			this.xrLabel2.CanGrow = false;
-			this.xrLabel2.Dpi = 254F;
-			this.xrLabel2.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.xrLabel2.Location = new System.Drawing.Point(21, 13);
-			this.xrLabel2.Name = "xrLabel2";
-			this.xrLabel2.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
-			this.xrLabel2.Size = new System.Drawing.Size(492, 64);
-			this.xrLabel2.StylePriority.UseFont = false;
-			this.xrLabel2.Text = "PROCAPE";
-			this.xrLabel2.WordWrap = false;
+			this.xrLabelHeaderTitolo.CanGrow = false;
+			this.xrLabelHeaderTitolo.Dpi = 254F;
+			this.xrLabelHeaderTitolo.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.xrLabelHeaderTitolo.Location = new System.Drawing.Point(21, 13);
+			this.xrLabelHeaderTitolo.Name = "xrLabelHeaderTitolo";
+			this.xrLabelHeaderTitolo.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+			this.xrLabelHeaderTitolo.Size = new System.Drawing.Size(492, 64);
+			this.xrLabelHeaderTitolo.StylePriority.UseFont = false;
+			this.xrLabelHeaderTitolo.Text = "PROCAPE";
+			this.xrLabelHeaderTitolo.WordWrap = false;
 			// 
 			// xrLabelHeaderValoreDataElaborazione
 			// 
@@ -1046,11 +1046,11 @@ namespace PROCAPE.Report {
 				this.xrLabelDetailTabellaValorePunteggioCorretto,
 				this.xrLabelDetailTabellaValorePunteggioEquivalente,
 				this.xrLabelDetailTabellaValoreNomeTest,
-				this.xrLine1});
+				this.xrLineDetailTabellaSeparatoreRiga});
 			this.detailTabella.Dpi = 254F;
 			this.detailTabella.Height = 85;
 			this.detailTabella.Name = "detailTabella";
-			this.detailTabella.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.detailTest_BeforePrint);
+			this.detailTabella.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.detailTabella_BeforePrint);
 			// 
 			// xrLabelDetailTabellaValoreLivelloAbilita
 			// 
@@ -1130,15 +1130,15 @@ namespace PROCAPE.Report {
 			this.xrLabelDetailTabellaValoreNomeTest.StylePriority.UseForeColor = false;
 			this.xrLabelDetailTabellaValoreNomeTest.WordWrap = false;
 			// 
-			// xrLine1
+			// xrLineDetailTabellaSeparatoreRiga
 			// 
-			this.xrLine1.BorderColor = System.Drawing.Color.SteelBlue;
-			this.xrLine1.Dpi = 254F;
-			this.xrLine1.LineWidth = 3;
-			this.xrLine1.Location = new System.Drawing.Point(29, 79);
-			this.xrLine1.Name = "xrLine1";
-			this.xrLine1.Size = new System.Drawing.Size(1841, 5);
-			this.xrLine1.StylePriority.UseBorderColor = false;
+			this.xrLineDetailTabellaSeparatoreRiga.BorderColor = System.Drawing.Color.SteelBlue;
+			this.xrLineDetailTabellaSeparatoreRiga.Dpi = 254F;
+			this.xrLineDetailTabellaSeparatoreRiga.LineWidth = 3;
+			this.xrLineDetailTabellaSeparatoreRiga.Location = new System.Drawing.Point(29, 79);
+			this.xrLineDetailTabellaSeparatoreRiga.Name = "xrLineDetailTabellaSeparatoreRiga";
+			this.xrLineDetailTabellaSeparatoreRiga.Size = new System.Drawing.Size(1841, 5);
+			this.xrLineDetailTabellaSeparatoreRiga.StylePriority.UseBorderColor = false;
 			// 
 			// headerTabella
 			// 
@@ -1257,21 +1257,21 @@ namespace PROCAPE.Report {
 			// footerTabella
 			// 
 			this.footerTabella.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-				this.xrLabel1});
+				this.xrLabelFooterTabellaNote});
 			this.footerTabella.Dpi = 254F;
 			this.footerTabella.Height = 125;
 			this.footerTabella.KeepTogether = true;
 			this.footerTabella.Name = "footerTabella";
 			// 
-			// xrLabel1
+			// xrLabelFooterTabellaNote
 			// 
-			this.xrLabel1.Dpi = 254F;
-			this.xrLabel1.Location = new System.Drawing.Point(24, 24);
-			this.xrLabel1.Multiline = true;
-			this.xrLabel1.Name = "xrLabel1";
-			this.xrLabel1.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
-			this.xrLabel1.Size = new System.Drawing.Size(1847, 101);
-			this.xrLabel1.Text = "** In questo test al Punteggio Equivalente 0 si aggiungono delle ulteriori specificazioni di gravità.\r\n* In questo test il punteggio più alto corrisponde alla prestazione peggiore.\r\n";
+			this.xrLabelFooterTabellaNote.Dpi = 254F;
+			this.xrLabelFooterTabellaNote.Location = new System.Drawing.Point(24, 24);
+			this.xrLabelFooterTabellaNote.Multiline = true;
+			this.xrLabelFooterTabellaNote.Name = "xrLabelFooterTabellaNote";
+			this.xrLabelFooterTabellaNote.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+			this.xrLabelFooterTabellaNote.Size = new System.Drawing.Size(1847, 101);
+			this.xrLabelFooterTabellaNote.Text = "** In questo test al Punteggio Equivalente 0 si aggiungono delle ulteriori specificazioni di gravità.\r\n* In questo test il punteggio più alto corrisponde alla prestazione peggiore.\r\n";
 			// 
 			// groupHeaderTabella
 			// 
